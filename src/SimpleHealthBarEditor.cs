@@ -14,31 +14,33 @@ public class SimpleHealthBarEditor : Editor {
     /// </summary>
     private enum FunctionList {UpdateBar=0, UpdateColor=1, UpdateTextColor=2};
 
+    private int function;
+
     public override void OnInspectorGUI () {
 
         DrawDefaultInspector();
 
         string[] functionListNames = System.Enum.GetNames(typeof(FunctionList));
 
-        int function = EditorGUILayout.Popup ("Test Function", 0, functionListNames);
+        function = EditorGUILayout.Popup ("Test Function", function, functionListNames);
 
-        // With several objects selected, target is only the first of them, so a button press acts
-        // on that one object.
-        SimpleHealthBar myScript = (SimpleHealthBar)target;
         switch (function) {
             case (int) FunctionList.UpdateBar:
                 if(GUILayout.Button("Update The Health Bar"))
-                    myScript.UpdateBar();
+                    foreach (SimpleHealthBar myScript in targets)
+                        myScript.UpdateBar();
                 break;
 
             case (int) FunctionList.UpdateColor:
                 if(GUILayout.Button("Update The Color Gradient"))
-                    myScript.UpdateColor();
+                    foreach (SimpleHealthBar myScript in targets)
+                        myScript.UpdateColor();
                 break;
 
             case (int) FunctionList.UpdateTextColor:
                 if(GUILayout.Button("Update The Text Color Gradient"))
-                    myScript.UpdateTextColor();
+                    foreach (SimpleHealthBar myScript in targets)
+                        myScript.UpdateTextColor();
                 break;
         }
     }
