@@ -5,6 +5,7 @@ using UnityEngine.UI;
 public class Example {
 
     public static void Main (string[] args) {
+        SimpleHealthBarWindow.OpenDocumentation();
         SimpleHealthBar[] bars = new SimpleHealthBar[2];
         for (int i = 0; i < bars.Length; i++) {
             bars[i] = new SimpleHealthBar();

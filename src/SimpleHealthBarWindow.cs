@@ -25,6 +25,7 @@ public class SimpleHealthBarWindow : EditorWindow {
         public TargetMethod targetMethod;
     }
 
+    [MenuItem("Window/Simple Health Bar PRO")]
     public static void OpenDocumentation() {
 
         // GetWindow reuses an open window of this type instead of creating a second one, and the

@@ -27,6 +27,7 @@ namespace UnityEngine.UI {
 namespace UnityEditor {
     public class CustomEditor : Attribute { public CustomEditor (Type inspectedType) {} }
     public class CanEditMultipleObjects : Attribute {}
+    public class MenuItem : Attribute { public MenuItem (string itemName) {} }
 
     public class Editor : UnityEngine.Object {
         public UnityEngine.Object[] targets;
