@@ -30,7 +30,7 @@ public class SimpleHealthBarWindow : EditorWindow {
 
         // GetWindow reuses an open window of this type instead of creating a second one, and the
         // last argument gives it focus.
-        SimpleHealthBarWindow window =  EditorWindow.GetWindow(typeof (SimpleHealthBarWindow), false, "Simple Health Bar PRO", true) as SimpleHealthBarWindow;
+        EditorWindow.GetWindow(typeof (SimpleHealthBarWindow), false, "Simple Health Bar PRO", true);
     }
 
 }
